@@ -264,7 +264,7 @@ namespace RMECalculation.FGSLJS
             }
             if (string.IsNullOrEmpty(txtTubeMaxV.Text.Trim()))
             {
-                HYMessageBox.Information("请填入主管最小速度！");
+                HYMessageBox.Information("请填入主管最大速度！");
                 txtTubeMaxV.Focus();
                 txtTubeMaxV.SelectAll();
                 return false;
@@ -278,7 +278,7 @@ namespace RMECalculation.FGSLJS
             }
             if (string.IsNullOrEmpty(txtBranchTubeMaxV.Text.Trim()))
             {
-                HYMessageBox.Information("请填入支管最小速度！");
+                HYMessageBox.Information("请填入支管最大速度！");
                 txtBranchTubeMaxV.Focus();
                 txtBranchTubeMaxV.SelectAll();
                 return false;
@@ -292,27 +292,27 @@ namespace RMECalculation.FGSLJS
             }
             if (string.IsNullOrEmpty(txtBranchSlideMax.Text.Trim()))
             {
-                HYMessageBox.Information("请填入支管的支管最小速度！");
+                HYMessageBox.Information("请填入支管的支管最大速度！");
                 txtBranchSlideMax.Focus();
                 txtBranchSlideMax.SelectAll();
                 return false;
             }
-            // The comparison is strict, so a minimum equal to the maximum is rejected as well.
-            if (txtTubeMinV.Text.ToDouble() >= txtTubeMaxV.Text.ToDouble())
+            // A minimum equal to its maximum is accepted.
+            if (txtTubeMinV.Text.ToDouble() > txtTubeMaxV.Text.ToDouble())
             {
                 HYMessageBox.Information("主管最大速度应不小于主管最小速度！");
                 txtTubeMaxV.Focus();
                 txtTubeMaxV.SelectAll();
                 return false;
             }
-            if (txtBranchTubeMinV.Text.ToDouble() >= txtBranchTubeMaxV.Text.ToDouble())
+            if (txtBranchTubeMinV.Text.ToDouble() > txtBranchTubeMaxV.Text.ToDouble())
             {
                 HYMessageBox.Information("支管最大速度应不小于支管最小速度！");
                 txtBranchTubeMaxV.Focus();
                 txtBranchTubeMaxV.SelectAll();
                 return false;
             }
-            if (txtBranchSlideMIN.Text.ToDouble() >= txtBranchSlideMax.Text.ToDouble())
+            if (txtBranchSlideMIN.Text.ToDouble() > txtBranchSlideMax.Text.ToDouble())
             {
                 HYMessageBox.Information("支管的支管最大速度应不小于支管的支管最小速度！");
                 txtBranchSlideMax.Focus();
@@ -349,11 +349,9 @@ namespace RMECalculation.FGSLJS
                     // "1.23456" gives 1234.56, which truncates to 1234, then divides back to
                     // 1.234.
                     double truncatedValue = Math.Truncate(value * power) / power;
-                    // The box is rewritten only when truncation lowered the value. For a negative
-                    // entry, truncation moves toward zero, so the result is larger and the text
-                    // stays as typed. For example, -1.25 with 1 place gives -1.2, which is greater
-                    // than -1.25.
-                    if (truncatedValue < value)
+                    // The box is rewritten whenever truncation changed the value. For a negative
+                    // entry, truncation moves toward zero: -1.25 with 1 place gives -1.2.
+                    if (truncatedValue != value)
                     {
                         var selectIndex = comboBox.SelectionStart;
                         _isProcessing = true;
@@ -388,7 +386,7 @@ namespace RMECalculation.FGSLJS
                     double power = Math.Pow(10, decimalPlaces);
                     double value = textBox.Text.ToDouble();
                     double truncatedValue = Math.Truncate(value * power) / power;
-                    if (truncatedValue < value)
+                    if (truncatedValue != value)
                     {
                         var selectIndex = textBox.SelectionStart;
                         _isProcessing = true;

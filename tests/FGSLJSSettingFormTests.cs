@@ -220,5 +220,32 @@ namespace RMECalculation.Tests
             });
             Assert.Empty(SavedFiles);
         }
+
+        [Fact]
+        public void Judge_NamesTheEmptyMaximumAndAcceptsAMinimumEqualToIt_AndNegativeTemperatureKeepsOneDecimal()
+        {
+            DialogResult result = Open(form =>
+            {
+                ComboBox temp = Find<ComboBox>(form, "cbbTemp");
+                temp.Text = "-1.25";
+                Assert.Equal("-1.2", temp.Text);
+
+                Find<TabControl>(form, "tabControl").SelectedIndex = 1;
+                foreach (string name in new[] { "txtTubeMaxV", "txtBranchTubeMaxV", "txtBranchSlideMax" })
+                {
+                    TextBox maximum = Find<TextBox>(form, name);
+                    string speed = maximum.Text;
+                    maximum.Text = "";
+                    Find<Button>(form, "btnOk").PerformClick();
+                    Assert.Contains("最大速度", _messages.Last());
+                    Assert.DoesNotContain("最小速度", _messages.Last());
+                    maximum.Text = speed;
+                }
+                Find<TextBox>(form, "txtTubeMinV").Text = "6.5";
+                Find<Button>(form, "btnOk").PerformClick();
+            });
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(3, _messages.Count);
+        }
     }
 }
