@@ -22,7 +22,8 @@ namespace RMEDataManager
         /// </summary>
         public DuctHydraulicCalData ReadFGSLJSSettingData()
         {
-            XElement element = File.Exists(SettingPath) ? XDocument.Load(SettingPath).Root.Element(FGSLJSElementName) : null;
+            string path = SettingPath;
+            XElement element = File.Exists(path) ? XDocument.Load(path).Root.Element(FGSLJSElementName) : null;
             if (element == null)
             {
                 return new DuctHydraulicCalData
@@ -45,7 +46,8 @@ namespace RMEDataManager
         /// </summary>
         public void WriteFGSLJSSettingData(DuctHydraulicCalData data)
         {
-            XDocument document = File.Exists(SettingPath) ? XDocument.Load(SettingPath) : new XDocument(new XElement("UserSetting"));
+            string path = SettingPath;
+            XDocument document = File.Exists(path) ? XDocument.Load(path) : new XDocument(new XElement("UserSetting"));
             document.Root.Element(FGSLJSElementName)?.Remove();
             FlowMediumData medium = data.FlowMediumData;
             document.Root.Add(new XElement(FGSLJSElementName,
@@ -55,7 +57,7 @@ namespace RMEDataManager
                 new XAttribute("Temp", medium.Temp),
                 new XAttribute("Humidity", medium.Humidity),
                 new XAttribute("AirFlowShunt", medium.AirFlowShunt)));
-            document.Save(SettingPath);
+            document.Save(path);
         }
     }
 }
