@@ -347,8 +347,9 @@ namespace RMECalculation.FGSLJS
                     double value = comboBox.Text.ToDouble();
                     // This cuts off extra digits rather than rounding. With 3 decimal places,
                     // "1.23456" gives 1234.56, which truncates to 1234, then divides back to
-                    // 1.234.
-                    double truncatedValue = Math.Truncate(value * power) / power;
+                    // 1.234. It is worked out in decimal, so a value already at the allowed
+                    // places, such as 1.005, is not cut to 1.004 by binary rounding.
+                    double truncatedValue = (double)(Math.Truncate((decimal)value * (decimal)power) / (decimal)power);
                     // The box is rewritten whenever truncation changed the value. For a negative
                     // entry, truncation moves toward zero: -1.25 with 1 place gives -1.2.
                     if (truncatedValue != value)
@@ -385,7 +386,7 @@ namespace RMECalculation.FGSLJS
                 {
                     double power = Math.Pow(10, decimalPlaces);
                     double value = textBox.Text.ToDouble();
-                    double truncatedValue = Math.Truncate(value * power) / power;
+                    double truncatedValue = (double)(Math.Truncate((decimal)value * (decimal)power) / (decimal)power);
                     if (truncatedValue != value)
                     {
                         var selectIndex = textBox.SelectionStart;

@@ -114,6 +114,8 @@ namespace RMECalculation.Tests
                 TextBox density = Find<TextBox>(form, "txtDensity");
                 Find<ComboBox>(form, "cbbPress").Text = "90.12345";
                 Assert.Equal("90.123", Find<ComboBox>(form, "cbbPress").Text);
+                Find<ComboBox>(form, "cbbPress").Text = "1.005";
+                Assert.Equal("1.005", Find<ComboBox>(form, "cbbPress").Text);
                 Find<ComboBox>(form, "cbbPress").Text = "90";
                 Find<ComboBox>(form, "cbbTemp").Text = "25.678";
                 Assert.Equal("25.6", Find<ComboBox>(form, "cbbTemp").Text);
