@@ -323,7 +323,7 @@ namespace RMECalculation.FGSLJS
         }
 
 
-        private void cbbTube_KeyPress(object sender, KeyPressEventArgs e)
+        private void cbbPress_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Pressure accepts only non-negative decimal keys, while temperature below uses
             // DoubleKeyPress, which lets it be below zero.
@@ -480,7 +480,7 @@ namespace RMECalculation.FGSLJS
             txtBranchSlideMax.Text = recommendVelocity.BranchOfBranchMaxV.ToString();
 
         }
-        private void cbbVelocity_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtVelocity_KeyPress(object sender, KeyPressEventArgs e)
         {
             RMEFormCommonTools.PositiveDoubleKeyPress(e);
 
@@ -783,7 +783,7 @@ namespace RMECalculation.FGSLJS
             this.cbbPress.Size = new Size(137, 20);
             this.cbbPress.TabIndex = 12;
             this.cbbPress.TextChanged += new EventHandler(this.cbbPress_TextChanged);
-            this.cbbPress.KeyPress += new KeyPressEventHandler(this.cbbTube_KeyPress);
+            this.cbbPress.KeyPress += new KeyPressEventHandler(this.cbbPress_KeyPress);
             // 
             // txtViscosity
             // 
@@ -920,7 +920,7 @@ namespace RMECalculation.FGSLJS
             this.txtBranchTubeMinV.Size = new Size(49, 21);
             this.txtBranchTubeMinV.TabIndex = 4;
             this.txtBranchTubeMinV.TextChanged += new EventHandler(this.txt_TextChanged);
-            this.txtBranchTubeMinV.KeyPress += new KeyPressEventHandler(this.cbbVelocity_KeyPress);
+            this.txtBranchTubeMinV.KeyPress += new KeyPressEventHandler(this.txtVelocity_KeyPress);
             // 
             // pnlLine2
             // 
@@ -949,7 +949,7 @@ namespace RMECalculation.FGSLJS
             this.txtTubeMinV.Size = new Size(49, 21);
             this.txtTubeMinV.TabIndex = 3;
             this.txtTubeMinV.TextChanged += new EventHandler(this.txt_TextChanged);
-            this.txtTubeMinV.KeyPress += new KeyPressEventHandler(this.cbbVelocity_KeyPress);
+            this.txtTubeMinV.KeyPress += new KeyPressEventHandler(this.txtVelocity_KeyPress);
             // 
             // txtBranchSlideMIN
             // 
@@ -970,7 +970,7 @@ namespace RMECalculation.FGSLJS
             this.txtBranchSlideMIN.Size = new Size(49, 21);
             this.txtBranchSlideMIN.TabIndex = 5;
             this.txtBranchSlideMIN.TextChanged += new EventHandler(this.txt_TextChanged);
-            this.txtBranchSlideMIN.KeyPress += new KeyPressEventHandler(this.cbbVelocity_KeyPress);
+            this.txtBranchSlideMIN.KeyPress += new KeyPressEventHandler(this.txtVelocity_KeyPress);
             // 
             // pnlLine1
             // 
@@ -999,7 +999,7 @@ namespace RMECalculation.FGSLJS
             this.txtTubeMaxV.Size = new Size(49, 21);
             this.txtTubeMaxV.TabIndex = 6;
             this.txtTubeMaxV.TextChanged += new EventHandler(this.txt_TextChanged);
-            this.txtTubeMaxV.KeyPress += new KeyPressEventHandler(this.cbbVelocity_KeyPress);
+            this.txtTubeMaxV.KeyPress += new KeyPressEventHandler(this.txtVelocity_KeyPress);
             // 
             // lblBranchTube
             // 
@@ -1029,7 +1029,7 @@ namespace RMECalculation.FGSLJS
             this.txtBranchSlideMax.Size = new Size(49, 21);
             this.txtBranchSlideMax.TabIndex = 8;
             this.txtBranchSlideMax.TextChanged += new EventHandler(this.txt_TextChanged);
-            this.txtBranchSlideMax.KeyPress += new KeyPressEventHandler(this.cbbVelocity_KeyPress);
+            this.txtBranchSlideMax.KeyPress += new KeyPressEventHandler(this.txtVelocity_KeyPress);
             // 
             // txtBranchTubeMaxV
             // 
@@ -1050,7 +1050,7 @@ namespace RMECalculation.FGSLJS
             this.txtBranchTubeMaxV.Size = new Size(49, 21);
             this.txtBranchTubeMaxV.TabIndex = 7;
             this.txtBranchTubeMaxV.TextChanged += new EventHandler(this.txt_TextChanged);
-            this.txtBranchTubeMaxV.KeyPress += new KeyPressEventHandler(this.cbbVelocity_KeyPress);
+            this.txtBranchTubeMaxV.KeyPress += new KeyPressEventHandler(this.txtVelocity_KeyPress);
             // 
             // lblTube
             // 
