@@ -103,9 +103,9 @@ namespace RMECalculation.FGSLJS
 
         private void InitData()
         {
-            RMEUserSettingXML ueSettingXML = new RMEUserSettingXML();
+            RMEUserSettingXML userSettingXML = new RMEUserSettingXML();
             //获取上次关闭的页面Index
-            _ductHydraulicCalData = ueSettingXML.ReadFGSLJSSettingData();
+            _ductHydraulicCalData = userSettingXML.ReadFGSLJSSettingData();
             // Setting the tab index here fires tabControl_SelectedIndexChanged, which resizes the
             // form for that page.
             tabControl.SelectedIndex = _ductHydraulicCalData.SelectedIndex;
@@ -204,7 +204,7 @@ namespace RMECalculation.FGSLJS
             {
                 return;
             }
-            RMEUserSettingXML ueSettingXML = new RMEUserSettingXML();
+            RMEUserSettingXML userSettingXML = new RMEUserSettingXML();
 
 
             _ductHydraulicCalData.SelectedIndex = tabControl.SelectedIndex;
@@ -214,7 +214,7 @@ namespace RMECalculation.FGSLJS
             _ductHydraulicCalData.FlowMediumData = flowMediumData;
             // The medium settings and the last tab go to the user settings XML at this point. The
             // velocity table is written to its own JSON file after that.
-            ueSettingXML.WriteFGSLJSSettingData(_ductHydraulicCalData);
+            userSettingXML.WriteFGSLJSSettingData(_ductHydraulicCalData);
 
             _ductHydraulicCalData.DuctVelocityData.SelectedIndex = cbbDuctArchType.SelectedIndex;
             // Only the selected row is overwritten. Its name comes from the combo text, and its
