@@ -158,15 +158,12 @@ namespace RMECalculation.FGSLJS
             else
             {
                 ductVelocityData.SelectedIndex = 1;
-                RecommendVelocity recommendVelocity1 = new RecommendVelocity("铸铁管", 3.5, 4.5, 0, 3.0, 0, 2.5);
-                RecommendVelocity recommendVelocity2 = new RecommendVelocity("镀锌管", 5.0, 6.5, 3.0, 4.5, 3.0, 3.5);
-                RecommendVelocity recommendVelocity3 = new RecommendVelocity("复合管、PPC管、ABS管", 6.0, 9.0, 4.0, 5.0, 3.0, 3.5);
-
-                List<RecommendVelocity> lstRecommendVelocity = new List<RecommendVelocity>
+                ductVelocityData.LstRecommendVelocity = new List<RecommendVelocity>
                 {
-                    recommendVelocity1, recommendVelocity2, recommendVelocity3
+                    new RecommendVelocity("铸铁管", 3.5, 4.5, 0, 3.0, 0, 2.5),
+                    new RecommendVelocity("镀锌管", 5.0, 6.5, 3.0, 4.5, 3.0, 3.5),
+                    new RecommendVelocity("复合管、PPC管、ABS管", 6.0, 9.0, 4.0, 5.0, 3.0, 3.5)
                 };
-                ductVelocityData.LstRecommendVelocity = lstRecommendVelocity;
             }
             // This must be assigned before SelectedIndex is set below. Setting SelectedIndex fires
             // cbbDuctArchType_SelectedIndexChanged, which reads the velocity list from this
@@ -208,10 +205,8 @@ namespace RMECalculation.FGSLJS
 
 
             _ductHydraulicCalData.SelectedIndex = tabControl.SelectedIndex;
-            bool airFlowShunt = rBtnContains.Checked;
-            FlowMediumData flowMediumData = new FlowMediumData(cbbPress.Text.ToDouble(), cbbMedia.Text, cbbTemp.Text.ToDouble(),
-            cbbHumidity.Text.ToDouble(), airFlowShunt);
-            _ductHydraulicCalData.FlowMediumData = flowMediumData;
+            _ductHydraulicCalData.FlowMediumData = new FlowMediumData(cbbPress.Text.ToDouble(), cbbMedia.Text, cbbTemp.Text.ToDouble(),
+            cbbHumidity.Text.ToDouble(), rBtnContains.Checked);
             // The medium settings and the last tab go to the user settings XML at this point. The
             // velocity table is written to its own JSON file after that.
             userSettingXML.WriteFGSLJSSettingData(_ductHydraulicCalData);
@@ -458,11 +453,10 @@ namespace RMECalculation.FGSLJS
             {
                 return;
             }
-            bool airFlowShunt = rBtnContains.Checked;
             // The FlowMediumData built here is used only to read Density and Viscosity for
             // display; it is not stored.
             FlowMediumData flowMediumData = new FlowMediumData(cbbPress.Text.ToDouble(), cbbMedia.Text, cbbTemp.Text.ToDouble(),
-                                 cbbHumidity.Text.ToDouble(), airFlowShunt);
+                                 cbbHumidity.Text.ToDouble(), rBtnContains.Checked);
             txtDensity.Text = flowMediumData.Density.ToString();
             txtViscosity.Text = flowMediumData.Viscosity.ToString();
         }
